@@ -1,0 +1,9 @@
+namespace RentaTia
+{
+    class ToDo
+    {
+        public void Remember()
+        {
+        }
+    }
+}
