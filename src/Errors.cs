@@ -4,7 +4,7 @@ namespace RentaTia
 {
     class Errors
     {
-        public void CastWindowsErrorException(string className, string methodName, string message)
+        public void CastWindowsErrorException(string message, string className, string methodName)
         {  
             // The message argument becomes the dialog caption, while the body names the class and
             // method that failed.

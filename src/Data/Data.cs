@@ -1,5 +1,4 @@
 using RentaTia.Properties;
-using RentaTia.Resources;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

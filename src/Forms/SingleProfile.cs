@@ -114,12 +114,14 @@ namespace RentaTia.Forms
                 DialogResult charResult = System.Windows.Forms.MessageBox.Show(GlobalStrings.ProfileDeleteSure + "  (" + dir + ")", GlobalStrings.ProfileDeleteWarning, MessageBoxButtons.YesNo);
                 if (charResult ==  DialogResult.Yes)
                 {
-                    _db.DeleteFolder(this.TBProfileName.Text, dir);
+                    // The folder leaves the list; only a row that is stored is deleted as well.
+                    this.Folders.Remove(dir);
+                    if (this.type == 'C' && _db.GetAllFolderNames(this.TBProfileName.Text).Contains(dir))
+                        _db.DeleteFolder(this.TBProfileName.Text, dir);
                 }
             }
-            // Reads the folder list back from the database so the grid shows what remains after
-            // the deletions.
-            LoadProfile(TBProfileName.Text);
+            // Refills the grid from the list, so folders that were never saved go as well.
+            FillDGV();
         }
 
         private void BTNCancel_Click(object sender, EventArgs e)

@@ -109,5 +109,16 @@ namespace RentaTia.Forms
             }
             return true;
         }
+
+        private bool ContainsInValidFilenameCharacters(string text)
+        {
+            // Listed here, as Windows forbids them: under mono, Path.GetInvalidFileNameChars()
+            // gives only '/' and NUL.
+            foreach (char c in text)
+            {
+                if (c < 32 || "<>:\"/\\|?*".IndexOf(c) >= 0) return true;
+            }
+            return false;
+        }
     }
 }

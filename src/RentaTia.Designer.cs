@@ -1,0 +1,108 @@
+namespace RentaTia
+{
+    partial class RentaTia
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RentaTia));
+            this.LBLProfile = new System.Windows.Forms.Label();
+            this.CBProfiles = new System.Windows.Forms.ComboBox();
+            this.BTNNewProfile = new System.Windows.Forms.Button();
+            this.BTNEditProfile = new System.Windows.Forms.Button();
+            this.BTNDeleteProfile = new System.Windows.Forms.Button();
+            this.LBLFolders = new System.Windows.Forms.Label();
+            this.LBLFolderNo = new System.Windows.Forms.Label();
+            this.BTNSystemValues = new System.Windows.Forms.Button();
+            this.TTip = new System.Windows.Forms.ToolTip(this.components);
+            this.SuspendLayout();
+            // 
+            // LBLProfile
+            // 
+            resources.ApplyResources(this.LBLProfile, "LBLProfile");
+            this.LBLProfile.Name = "LBLProfile";
+            // 
+            // CBProfiles
+            // 
+            this.CBProfiles.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            resources.ApplyResources(this.CBProfiles, "CBProfiles");
+            this.CBProfiles.Name = "CBProfiles";
+            this.CBProfiles.SelectedIndexChanged += new System.EventHandler(this.CBProfiles_SelectedIndexChanged);
+            // 
+            // BTNNewProfile
+            // 
+            resources.ApplyResources(this.BTNNewProfile, "BTNNewProfile");
+            this.BTNNewProfile.Name = "BTNNewProfile";
+            this.BTNNewProfile.UseVisualStyleBackColor = true;
+            this.BTNNewProfile.Click += new System.EventHandler(this.BTNNewProfile_Click);
+            // 
+            // BTNEditProfile
+            // 
+            resources.ApplyResources(this.BTNEditProfile, "BTNEditProfile");
+            this.BTNEditProfile.Name = "BTNEditProfile";
+            this.BTNEditProfile.UseVisualStyleBackColor = true;
+            this.BTNEditProfile.Click += new System.EventHandler(this.BTNEditProfile_Click);
+            // 
+            // BTNDeleteProfile
+            // 
+            resources.ApplyResources(this.BTNDeleteProfile, "BTNDeleteProfile");
+            this.BTNDeleteProfile.Name = "BTNDeleteProfile";
+            this.BTNDeleteProfile.UseVisualStyleBackColor = true;
+            this.BTNDeleteProfile.Click += new System.EventHandler(this.BTNDeleteProfile_Click);
+            // 
+            // LBLFolders
+            // 
+            resources.ApplyResources(this.LBLFolders, "LBLFolders");
+            this.LBLFolders.Name = "LBLFolders";
+            // 
+            // LBLFolderNo
+            // 
+            resources.ApplyResources(this.LBLFolderNo, "LBLFolderNo");
+            this.LBLFolderNo.Name = "LBLFolderNo";
+            // 
+            // BTNSystemValues
+            // 
+            resources.ApplyResources(this.BTNSystemValues, "BTNSystemValues");
+            this.BTNSystemValues.Name = "BTNSystemValues";
+            this.BTNSystemValues.UseVisualStyleBackColor = true;
+            this.BTNSystemValues.Click += new System.EventHandler(this.BTNSystemValues_Click);
+            // 
+            // RentaTia
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.BTNSystemValues);
+            this.Controls.Add(this.LBLFolderNo);
+            this.Controls.Add(this.LBLFolders);
+            this.Controls.Add(this.BTNDeleteProfile);
+            this.Controls.Add(this.BTNEditProfile);
+            this.Controls.Add(this.BTNNewProfile);
+            this.Controls.Add(this.CBProfiles);
+            this.Controls.Add(this.LBLProfile);
+            this.Name = "RentaTia";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Label LBLProfile;
+        private System.Windows.Forms.ComboBox CBProfiles;
+        private System.Windows.Forms.Button BTNNewProfile;
+        private System.Windows.Forms.Button BTNEditProfile;
+        private System.Windows.Forms.Button BTNDeleteProfile;
+        private System.Windows.Forms.Label LBLFolders;
+        private System.Windows.Forms.Label LBLFolderNo;
+        private System.Windows.Forms.Button BTNSystemValues;
+        private System.Windows.Forms.ToolTip TTip;
+    }
+}

@@ -1,0 +1,119 @@
+using RentaTia.Data;
+using RentaTia.Forms;
+using System;
+using System.Windows.Forms;
+
+namespace RentaTia
+{
+    public partial class RentaTia : Form
+    {
+        private readonly DataDB _db = new DataDB();
+
+        private readonly Profile _profiles = new Profile();
+
+        public RentaTia(bool exists)
+        {
+            InitializeComponent();
+            SetMouseHoverTexts();
+            if (exists)
+            {
+                LoadProfiles();
+            }
+            else
+            {
+                // EvaluateInstallation has already shown why the database can't be used.
+                foreach (Control c in new Control[] { CBProfiles, BTNNewProfile, BTNEditProfile, BTNDeleteProfile, BTNSystemValues })
+                {
+                    c.Enabled = false;
+                }
+            }
+        }
+
+        private void SetMouseHoverTexts()
+        {
+            string ttext = GlobalStrings.TTChooseProfile;
+            TTip.SetToolTip(CBProfiles, ttext);
+            // Delays are in milliseconds, so tips appear almost at once.
+            TTip.InitialDelay = 10;
+            TTip.ReshowDelay = 50;
+
+            ttext = GlobalStrings.TTCreateProfile;
+            TTip.SetToolTip(BTNNewProfile, ttext);
+
+            ttext = GlobalStrings.TTEditProfile;
+            TTip.SetToolTip(BTNEditProfile, ttext);
+
+            ttext = GlobalStrings.TTDeleteProfile;
+            TTip.SetToolTip(BTNDeleteProfile, ttext);
+
+            ttext = GlobalStrings.TTFolderNo;
+            TTip.SetToolTip(LBLFolderNo, ttext);
+        }
+
+        private string SelectedProfile => CBProfiles.SelectedItem as string;
+
+        /// <summary>
+        /// Reads the stored profiles into the drop-down and keeps the selected one where it is
+        /// still stored.
+        /// </summary>
+        private void LoadProfiles()
+        {
+            string selected = SelectedProfile;
+            CBProfiles.Items.Clear();
+            foreach (Profile p in _profiles.GetAllProfiles())
+            {
+                CBProfiles.Items.Add(p.ProfileName);
+            }
+            if (selected != null && CBProfiles.Items.Contains(selected)) CBProfiles.SelectedItem = selected;
+            else if (CBProfiles.Items.Count > 0) CBProfiles.SelectedIndex = 0;
+            else LBLFolderNo.Text = "0";
+        }
+
+        private void CBProfiles_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LBLFolderNo.Text = _db.GetAllFolders(SelectedProfile).Count.ToString();
+        }
+
+        private void BTNNewProfile_Click(object sender, EventArgs e)
+        {
+            using (var form = new SingleProfile('N', ""))
+            {
+                form.ShowDialog(this);
+            }
+            LoadProfiles();
+        }
+
+        private void BTNEditProfile_Click(object sender, EventArgs e)
+        {
+            if (SelectedProfile == null) return;
+            using (var form = new SingleProfile('C', SelectedProfile))
+            {
+                form.ShowDialog(this);
+            }
+            LoadProfiles();
+        }
+
+        private void BTNDeleteProfile_Click(object sender, EventArgs e)
+        {
+            string name = SelectedProfile;
+            if (name == null) return;
+            DialogResult charResult = MessageBox.Show(GlobalStrings.ProfileDeleteSure + "  (" + name + ")", GlobalStrings.ProfileDeleteWarning, MessageBoxButtons.YesNo);
+            if (charResult == DialogResult.Yes)
+            {
+                // DeleteProfile leaves the profile's folders and logs in place, so they go first.
+                _db.DeleteAllFolders(name);
+                _db.DeleteLogsProfile(name);
+                _db.DeleteProfile(name);
+                LoadProfiles();
+            }
+        }
+
+        private void BTNSystemValues_Click(object sender, EventArgs e)
+        {
+            using (var form = new SystemValuesForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+    }
+}
