@@ -25,6 +25,7 @@ namespace RentaTia
             this.LBLFolders = new System.Windows.Forms.Label();
             this.LBLFolderNo = new System.Windows.Forms.Label();
             this.BTNSystemValues = new System.Windows.Forms.Button();
+            this.BTNBackup = new System.Windows.Forms.Button();
             this.TTip = new System.Windows.Forms.ToolTip(this.components);
             this.SuspendLayout();
             // 
@@ -78,10 +79,18 @@ namespace RentaTia
             this.BTNSystemValues.UseVisualStyleBackColor = true;
             this.BTNSystemValues.Click += new System.EventHandler(this.BTNSystemValues_Click);
             // 
+            // BTNBackup
+            // 
+            resources.ApplyResources(this.BTNBackup, "BTNBackup");
+            this.BTNBackup.Name = "BTNBackup";
+            this.BTNBackup.UseVisualStyleBackColor = true;
+            this.BTNBackup.Click += new System.EventHandler(this.BTNBackup_Click);
+            // 
             // RentaTia
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.BTNBackup);
             this.Controls.Add(this.BTNSystemValues);
             this.Controls.Add(this.LBLFolderNo);
             this.Controls.Add(this.LBLFolders);
@@ -103,6 +112,7 @@ namespace RentaTia
         private System.Windows.Forms.Label LBLFolders;
         private System.Windows.Forms.Label LBLFolderNo;
         private System.Windows.Forms.Button BTNSystemValues;
+        private System.Windows.Forms.Button BTNBackup;
         private System.Windows.Forms.ToolTip TTip;
     }
 }

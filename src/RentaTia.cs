@@ -22,7 +22,7 @@ namespace RentaTia
             else
             {
                 // EvaluateInstallation has already shown why the database can't be used.
-                foreach (Control c in new Control[] { CBProfiles, BTNNewProfile, BTNEditProfile, BTNDeleteProfile, BTNSystemValues })
+                foreach (Control c in new Control[] { CBProfiles, BTNNewProfile, BTNEditProfile, BTNDeleteProfile, BTNSystemValues, BTNBackup })
                 {
                     c.Enabled = false;
                 }
@@ -105,6 +105,19 @@ namespace RentaTia
                 _db.DeleteLogsProfile(name);
                 _db.DeleteProfile(name);
                 LoadProfiles();
+            }
+        }
+
+        private void BTNBackup_Click(object sender, EventArgs e)
+        {
+            if (SelectedProfile == null) return;
+            if (new FileUtils().Backup(SelectedProfile))
+            {
+                Prompt.Success(GlobalStrings.Success, GlobalStrings.SuccessfulCopy);
+            }
+            else
+            {
+                Prompt.Failure(GlobalStrings.ErrorOccured, GlobalStrings.PartialSuccessfulCopy + " " + GlobalStrings.CheckErrorLog);
             }
         }
 
