@@ -26,7 +26,16 @@ namespace RentaTia
             this.LBLFolderNo = new System.Windows.Forms.Label();
             this.BTNSystemValues = new System.Windows.Forms.Button();
             this.BTNBackup = new System.Windows.Forms.Button();
+            this.DTPFrom = new System.Windows.Forms.DateTimePicker();
+            this.DTPTo = new System.Windows.Forms.DateTimePicker();
+            this.BTNFilter = new System.Windows.Forms.Button();
+            this.BTNDeleteLogs = new System.Windows.Forms.Button();
+            this.DGVLogs = new System.Windows.Forms.DataGridView();
+            this.ColProfile = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColLastRun = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColSuccess = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.TTip = new System.Windows.Forms.ToolTip(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.DGVLogs)).BeginInit();
             this.SuspendLayout();
             // 
             // LBLProfile
@@ -86,10 +95,75 @@ namespace RentaTia
             this.BTNBackup.UseVisualStyleBackColor = true;
             this.BTNBackup.Click += new System.EventHandler(this.BTNBackup_Click);
             // 
+            // DTPFrom
+            // 
+            this.DTPFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            resources.ApplyResources(this.DTPFrom, "DTPFrom");
+            this.DTPFrom.Name = "DTPFrom";
+            // 
+            // DTPTo
+            // 
+            this.DTPTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            resources.ApplyResources(this.DTPTo, "DTPTo");
+            this.DTPTo.Name = "DTPTo";
+            // 
+            // BTNFilter
+            // 
+            resources.ApplyResources(this.BTNFilter, "BTNFilter");
+            this.BTNFilter.Name = "BTNFilter";
+            this.BTNFilter.UseVisualStyleBackColor = true;
+            this.BTNFilter.Click += new System.EventHandler(this.BTNFilter_Click);
+            // 
+            // BTNDeleteLogs
+            // 
+            resources.ApplyResources(this.BTNDeleteLogs, "BTNDeleteLogs");
+            this.BTNDeleteLogs.Name = "BTNDeleteLogs";
+            this.BTNDeleteLogs.UseVisualStyleBackColor = true;
+            this.BTNDeleteLogs.Click += new System.EventHandler(this.BTNDeleteLogs_Click);
+            // 
+            // DGVLogs
+            // 
+            this.DGVLogs.AllowUserToAddRows = false;
+            this.DGVLogs.AutoGenerateColumns = false;
+            this.DGVLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.DGVLogs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColProfile,
+            this.ColLastRun,
+            this.ColSuccess});
+            resources.ApplyResources(this.DGVLogs, "DGVLogs");
+            this.DGVLogs.Name = "DGVLogs";
+            this.DGVLogs.ReadOnly = true;
+            // 
+            // ColProfile
+            // 
+            this.ColProfile.DataPropertyName = "ProfileName";
+            resources.ApplyResources(this.ColProfile, "ColProfile");
+            this.ColProfile.Name = "ColProfile";
+            this.ColProfile.ReadOnly = true;
+            // 
+            // ColLastRun
+            // 
+            this.ColLastRun.DataPropertyName = "LastRun";
+            resources.ApplyResources(this.ColLastRun, "ColLastRun");
+            this.ColLastRun.Name = "ColLastRun";
+            this.ColLastRun.ReadOnly = true;
+            // 
+            // ColSuccess
+            // 
+            this.ColSuccess.DataPropertyName = "Success";
+            resources.ApplyResources(this.ColSuccess, "ColSuccess");
+            this.ColSuccess.Name = "ColSuccess";
+            this.ColSuccess.ReadOnly = true;
+            // 
             // RentaTia
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.DGVLogs);
+            this.Controls.Add(this.BTNDeleteLogs);
+            this.Controls.Add(this.BTNFilter);
+            this.Controls.Add(this.DTPTo);
+            this.Controls.Add(this.DTPFrom);
             this.Controls.Add(this.BTNBackup);
             this.Controls.Add(this.BTNSystemValues);
             this.Controls.Add(this.LBLFolderNo);
@@ -100,6 +174,7 @@ namespace RentaTia
             this.Controls.Add(this.CBProfiles);
             this.Controls.Add(this.LBLProfile);
             this.Name = "RentaTia";
+            ((System.ComponentModel.ISupportInitialize)(this.DGVLogs)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -113,6 +188,14 @@ namespace RentaTia
         private System.Windows.Forms.Label LBLFolderNo;
         private System.Windows.Forms.Button BTNSystemValues;
         private System.Windows.Forms.Button BTNBackup;
+        private System.Windows.Forms.DateTimePicker DTPFrom;
+        private System.Windows.Forms.DateTimePicker DTPTo;
+        private System.Windows.Forms.Button BTNFilter;
+        private System.Windows.Forms.Button BTNDeleteLogs;
+        private System.Windows.Forms.DataGridView DGVLogs;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColProfile;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColLastRun;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn ColSuccess;
         private System.Windows.Forms.ToolTip TTip;
     }
 }

@@ -1,6 +1,7 @@
 using RentaTia.Data;
 using RentaTia.Forms;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace RentaTia
@@ -18,11 +19,12 @@ namespace RentaTia
             if (exists)
             {
                 LoadProfiles();
+                LoadLogs();
             }
             else
             {
                 // EvaluateInstallation has already shown why the database can't be used.
-                foreach (Control c in new Control[] { CBProfiles, BTNNewProfile, BTNEditProfile, BTNDeleteProfile, BTNSystemValues, BTNBackup })
+                foreach (Control c in new Control[] { CBProfiles, BTNNewProfile, BTNEditProfile, BTNDeleteProfile, BTNSystemValues, BTNBackup, BTNFilter, BTNDeleteLogs })
                 {
                     c.Enabled = false;
                 }
@@ -48,6 +50,21 @@ namespace RentaTia
 
             ttext = GlobalStrings.TTFolderNo;
             TTip.SetToolTip(LBLFolderNo, ttext);
+
+            ttext = GlobalStrings.TTStatusField;
+            TTip.SetToolTip(DGVLogs, ttext);
+
+            ttext = GlobalStrings.TTFilterFromDate;
+            TTip.SetToolTip(DTPFrom, ttext);
+
+            ttext = GlobalStrings.TTFilterToDate;
+            TTip.SetToolTip(DTPTo, ttext);
+
+            ttext = GlobalStrings.TTFilterDate + " " + GlobalStrings.TTFilterProfiles;
+            TTip.SetToolTip(BTNFilter, ttext);
+
+            ttext = GlobalStrings.TTDeleteLogs;
+            TTip.SetToolTip(BTNDeleteLogs, ttext);
         }
 
         private string SelectedProfile => CBProfiles.SelectedItem as string;
@@ -105,6 +122,7 @@ namespace RentaTia
                 _db.DeleteLogsProfile(name);
                 _db.DeleteProfile(name);
                 LoadProfiles();
+                LoadLogs();
             }
         }
 
@@ -118,6 +136,30 @@ namespace RentaTia
             else
             {
                 Prompt.Failure(GlobalStrings.ErrorOccured, GlobalStrings.PartialSuccessfulCopy + " " + GlobalStrings.CheckErrorLog);
+            }
+            LoadLogs();
+        }
+
+        private void LoadLogs()
+        {
+            DGVLogs.DataSource = _db.GetAllLogs();
+        }
+
+        private void BTNFilter_Click(object sender, EventArgs e)
+        {
+            DGVLogs.DataSource = _db.GetLogsDateInterval(SelectedProfile, DTPFrom.Value, DTPTo.Value);
+        }
+
+        private void BTNDeleteLogs_Click(object sender, EventArgs e)
+        {
+            var logs = (List<Log>)DGVLogs.DataSource;
+            DialogResult charResult = MessageBox.Show(GlobalStrings.TTDeleteLogs + "  (" + logs.Count + ")", BTNDeleteLogs.Text, MessageBoxButtons.YesNo);
+            if (charResult == DialogResult.Yes)
+            {
+                // A DataDB of its own: _db tracks the rows that GetAllLogs read, and DeleteLogs
+                // attaches new Log objects with the same ids, which the same context refuses.
+                new DataDB().DeleteLogs(logs);
+                LoadLogs();
             }
         }
 
