@@ -34,6 +34,8 @@ namespace RentaTia
             this.ColProfile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ColLastRun = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ColSuccess = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.CBLanguage = new System.Windows.Forms.ComboBox();
+            this.BTNSaveLanguage = new System.Windows.Forms.Button();
             this.TTip = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.DGVLogs)).BeginInit();
             this.SuspendLayout();
@@ -155,10 +157,29 @@ namespace RentaTia
             this.ColSuccess.Name = "ColSuccess";
             this.ColSuccess.ReadOnly = true;
             // 
+            // CBLanguage
+            // 
+            this.CBLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CBLanguage.Items.AddRange(new object[] {
+            "en",
+            "da",
+            "sv"});
+            resources.ApplyResources(this.CBLanguage, "CBLanguage");
+            this.CBLanguage.Name = "CBLanguage";
+            // 
+            // BTNSaveLanguage
+            // 
+            resources.ApplyResources(this.BTNSaveLanguage, "BTNSaveLanguage");
+            this.BTNSaveLanguage.Name = "BTNSaveLanguage";
+            this.BTNSaveLanguage.UseVisualStyleBackColor = true;
+            this.BTNSaveLanguage.Click += new System.EventHandler(this.BTNSaveLanguage_Click);
+            // 
             // RentaTia
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.BTNSaveLanguage);
+            this.Controls.Add(this.CBLanguage);
             this.Controls.Add(this.DGVLogs);
             this.Controls.Add(this.BTNDeleteLogs);
             this.Controls.Add(this.BTNFilter);
@@ -196,6 +217,8 @@ namespace RentaTia
         private System.Windows.Forms.DataGridViewTextBoxColumn ColProfile;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColLastRun;
         private System.Windows.Forms.DataGridViewCheckBoxColumn ColSuccess;
+        private System.Windows.Forms.ComboBox CBLanguage;
+        private System.Windows.Forms.Button BTNSaveLanguage;
         private System.Windows.Forms.ToolTip TTip;
     }
 }

@@ -2,6 +2,7 @@ using RentaTia.Data;
 using RentaTia.Forms;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace RentaTia
@@ -16,6 +17,7 @@ namespace RentaTia
         {
             InitializeComponent();
             SetMouseHoverTexts();
+            CBLanguage.SelectedItem = ConfigurationManager.AppSettings["language"];
             if (exists)
             {
                 LoadProfiles();
@@ -65,6 +67,12 @@ namespace RentaTia
 
             ttext = GlobalStrings.TTDeleteLogs;
             TTip.SetToolTip(BTNDeleteLogs, ttext);
+
+            ttext = GlobalStrings.TTListOfLanguages;
+            TTip.SetToolTip(CBLanguage, ttext);
+
+            ttext = GlobalStrings.TTSaveButtonChangeLanguage;
+            TTip.SetToolTip(BTNSaveLanguage, ttext);
         }
 
         private string SelectedProfile => CBProfiles.SelectedItem as string;
@@ -161,6 +169,13 @@ namespace RentaTia
                 new DataDB().DeleteLogs(logs);
                 LoadLogs();
             }
+        }
+
+        private void BTNSaveLanguage_Click(object sender, EventArgs e)
+        {
+            // Program.Main reads the language at the next start.
+            new ChangeLanguage().UpdateConfig("language", (string)CBLanguage.SelectedItem);
+            Prompt.Success(GlobalStrings.Success, GlobalStrings.ValuesSaved);
         }
 
         private void BTNSystemValues_Click(object sender, EventArgs e)
