@@ -138,12 +138,15 @@ namespace RentaTia.Data
 
         internal void DeleteFolder(string profile, string folder)
         {
-            // Remove is only valid when exactly one folder matches. A null result makes Remove
-            // throw.
+            // Deletes the one stored row that matches. A folder that is not stored (only in a
+            // form's list) deletes nothing.
             DataFolders df = _db.DataFolders.Where(p => p.ProfileName == profile).Where(f => f.Folder == folder).SingleOrDefault<DataFolders>();
 
-            _db.DataFolders.Remove(df);
-            _db.SaveChanges();
+            if (df != null)
+            {
+                _db.DataFolders.Remove(df);
+                _db.SaveChanges();
+            }
         }
 
         internal bool UpdateProfile(string profileName, string description)

@@ -114,10 +114,9 @@ namespace RentaTia.Forms
                 DialogResult charResult = System.Windows.Forms.MessageBox.Show(GlobalStrings.ProfileDeleteSure + "  (" + dir + ")", GlobalStrings.ProfileDeleteWarning, MessageBoxButtons.YesNo);
                 if (charResult ==  DialogResult.Yes)
                 {
-                    // The folder leaves the list; only a row that is stored is deleted as well.
+                    // The folder leaves the list, and a stored row of the edited profile goes too.
                     this.Folders.Remove(dir);
-                    if (this.type == 'C' && _db.GetAllFolderNames(this.TBProfileName.Text).Contains(dir))
-                        _db.DeleteFolder(this.TBProfileName.Text, dir);
+                    if (this.type == 'C') _db.DeleteFolder(this.TBProfileName.Text, dir);
                 }
             }
             // Refills the grid from the list, so folders that were never saved go as well.
