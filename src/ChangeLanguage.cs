@@ -13,7 +13,7 @@ namespace RentaTia
            XmlDocument xmlDoc = new XmlDocument();
            xmlDoc.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
 
-           foreach (XmlElement xElement in xmlDoc.DocumentElement)
+           foreach (XmlNode xElement in xmlDoc.DocumentElement)
            {
                 if (xElement.Name == "appSettings")
                 {
@@ -21,15 +21,16 @@ namespace RentaTia
                      {
                         // Matches by attribute position, not name: the first attribute is read as
                         // the key and the second is overwritten, so entries need key before value.
-                        // A key not found adds no entry.
-                        if (xNode.Attributes[0].Value == key)
+                        // A key not found adds no entry. A comment has no attributes and is passed
+                        // over.
+                        if (xNode.Attributes?[0].Value == key)
                         xNode.Attributes[1].Value = value;
                      }
                 }
            }
 
-           ConfigurationManager.RefreshSection("appSettings");
            xmlDoc.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+           ConfigurationManager.RefreshSection("appSettings");
         }
     }
 }

@@ -17,7 +17,7 @@ namespace RentaTia.Tests
             string kept = File.ReadAllText(file);
             try
             {
-                File.WriteAllText(file, "<configuration><appSettings><add key=\"language\" value=\"en\" /><add key=\"other\" value=\"en\" /></appSettings></configuration>");
+                File.WriteAllText(file, "<configuration><!-- settings --><appSettings><add key=\"language\" value=\"en\" /><add key=\"other\" value=\"en\" /></appSettings></configuration>");
                 new ChangeLanguage().UpdateConfig("language", "da");
                 var settings = new XmlDocument();
                 settings.Load(file);
