@@ -258,9 +258,9 @@ namespace RentaTia.Data
             using (var context = new RentaTiaDBContext())
             {
                 // Both inputs lose their time of day. The range runs from midnight on the first
-                // day through 23:59:59 on the last, inclusive.
+                // day through the last tick of the last day, inclusive.
                 DateTime startDate = dTFrom.Date + new TimeSpan(00, 00, 00);
-                DateTime endDate = dTTo.Date + new TimeSpan(23, 59, 59);
+                DateTime endDate = dTTo.Date.AddDays(1).AddTicks(-1);
 
 
                 var query = context.Log
