@@ -30,11 +30,17 @@ namespace RentaTia.Tests
             var form = new SingleProfile('N', "");
             Field<TextBox>(form, "TBProfileName").Text = "Work";
             Field<TextBox>(form, "TBProfileDescription").Text = "Documents";
-            Field<List<string>>(form, "Folders").AddRange(new[] { "/data/b", "/data/a" });
+            Field<List<string>>(form, "Folders").AddRange(new[] { "/data/b", "/data/a", "/data/c" });
+            form.Show();
+            Invoke(form, "FillDGV");
+            var grid = Field<DataGridView>(form, "DGV");
+            grid.ClearSelection();
+            grid.Rows[2].Selected = true;
             using (var boxes = new MessageBoxes())
             {
+                Click(form, "BTNDelete_Click");
                 Click(form, "BTNSave_Click");
-                Assert.Equal(new[] { GlobalStrings.ProfileSaved }, boxes.Texts);
+                Assert.Equal(GlobalStrings.ProfileSaved, boxes.Texts.Last());
             }
             Assert.Equal("Documents", db.GetProfile("Work").Description);
             Assert.Equal(new[] { "/data/a", "/data/b" }, db.GetAllFolderNames("Work").OrderBy(f => f));
