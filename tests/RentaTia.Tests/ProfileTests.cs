@@ -40,7 +40,7 @@ namespace RentaTia.Tests
             {
                 Click(form, "BTNDelete_Click");
                 Click(form, "BTNSave_Click");
-                Assert.Equal(GlobalStrings.ProfileSaved, boxes.Texts.Last());
+                Assert.Equal(new[] { GlobalStrings.ProfileDeleteSure + "  (/data/c)", GlobalStrings.ProfileSaved }, boxes.Texts);
             }
             Assert.Equal("Documents", db.GetProfile("Work").Description);
             Assert.Equal(new[] { "/data/a", "/data/b" }, db.GetAllFolderNames("Work").OrderBy(f => f));
