@@ -32,10 +32,7 @@ namespace RentaTia.Tests
             Field<TextBox>(form, "TBProfileDescription").Text = "Documents";
             Field<List<string>>(form, "Folders").AddRange(new[] { "/data/b", "/data/a", "/data/c" });
             form.Show();
-            Invoke(form, "FillDGV");
-            var grid = Field<DataGridView>(form, "DGV");
-            grid.ClearSelection();
-            grid.Rows[2].Selected = true;
+            FillAndSelect(form, 2);
             using (var boxes = new MessageBoxes())
             {
                 Click(form, "BTNDelete_Click");
@@ -44,6 +41,16 @@ namespace RentaTia.Tests
             }
             Assert.Equal("Documents", db.GetProfile("Work").Description);
             Assert.Equal(new[] { "/data/a", "/data/b" }, db.GetAllFolderNames("Work").OrderBy(f => f));
+        }
+
+        // Refills the grid from the form's folder list and selects the given rows.
+        static DataGridView FillAndSelect(SingleProfile form, params int[] rows)
+        {
+            Invoke(form, "FillDGV");
+            var grid = Field<DataGridView>(form, "DGV");
+            grid.ClearSelection();
+            foreach (int r in rows) grid.Rows[r].Selected = true;
+            return grid;
         }
 
         static IEnumerable<object> Shown(DataGridView grid) =>
@@ -55,13 +62,9 @@ namespace RentaTia.Tests
             StoreProfile("Work", "/data/a", "/data/b");
             var form = new SingleProfile('C', "Work");
             form.Show();
-            var grid = Field<DataGridView>(form, "DGV");
             Field<List<string>>(form, "Folders").Add("/data/c");
-            Invoke(form, "FillDGV");
+            var grid = FillAndSelect(form, 0, 2);
             Assert.Equal(new[] { "/data/a", "/data/b", "/data/c" }, Shown(grid));
-            grid.ClearSelection();
-            grid.Rows[0].Selected = true;
-            grid.Rows[2].Selected = true;
             using (var boxes = new MessageBoxes())
             {
                 Click(form, "BTNDelete_Click");
